@@ -1,5 +1,5 @@
 using System.Windows.Controls;
-using Microsoft.Tools.WindowsInstallerXml.BootstrapperCore;
+using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using PCCWPFBootstrapper;
 
 namespace ZalreBex
