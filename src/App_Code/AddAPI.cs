@@ -96,7 +96,7 @@ namespace ZalreBex
     {
 
         private string exceptionText;
-        public InvalidResponseException(string p)
+        public InvalidResponseException(string p) : base(p)
         {
 
             exceptionText = p;
