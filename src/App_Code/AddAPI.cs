@@ -8,7 +8,6 @@ namespace ZalreBex.App_Code
     {
         public static string To<T>(T obj)
         {
-            string jsonSet = null;
             // The serializer is built from the runtime type, not T, so members of a derived type
             // are written too. A null obj throws here.
             var serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(obj.GetType());
@@ -17,10 +16,8 @@ namespace ZalreBex.App_Code
                 serializer.WriteObject(stream, obj);
                 // The serializer writes JSON to the stream as UTF-8, so decoding with the same
                 // encoding gives back the exact text.
-                jsonSet = Encoding.UTF8.GetString(stream.ToArray());  
+                return Encoding.UTF8.GetString(stream.ToArray());
             }
-
-            return jsonSet;
         }
     }
 
