@@ -93,10 +93,10 @@ namespace ZalreBex
     {
 
         private string exceptionText;
-        public InvalidResponseException(string p) : base(p)
+        public InvalidResponseException(string message) : base(message)
         {
 
-            exceptionText = p;
+            exceptionText = message;
         }
     }
 
